@@ -129,9 +129,9 @@ public sealed class FileLogger {
             int logLevel = GetIndentLevel();
             SetIndentLevel( 0 );
 
-            LogHeader msg = new LogHeader( StringTable.GetString( 505803765 ) );
-            msg.writeMessage( StringTable.GetString( 505742445 ), StringTable.GetString( 505742435 ) );
-            msg.writeMessage( StringTable.GetString( 505742453 ), StringTable.GetString( 505742346 ) );
+            LogHeader msg = new LogHeader( StringTable.Get( 505803765 ) );
+            msg.writeMessage( StringTable.Get( 505742445 ), StringTable.Get( 505742435 ) );
+            msg.writeMessage( StringTable.Get( 505742453 ), StringTable.Get( 505742346 ) );
             msg.writeMessage( this, 0 );
 
             SetIndentLevel( logLevel );
