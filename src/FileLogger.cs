@@ -83,11 +83,12 @@ public sealed class FileLogger {
     /// Sets the path of the logger file, unless the logger is already open.
     /// </summary>
     /// <param name="path">The path to the logger file</param>
+    /// <returns>Returns true if the path was set, false if the logger is open and the path was kept</returns>
     public bool SetFilePath( string path ) {
 
         // The path cannot change while a file is open; call Close first to switch files.
         if( this._blnIsInitialized )
-            return true;
+            return false;
         
         _path = path;
         return true;
