@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using System.IO;
 
 /// <summary>
@@ -19,7 +18,7 @@ public sealed class FileLogger {
     /// <summary>
     /// Stores whether the header has been written or not
     /// </summary>
-    private bool _blnHeaderedSet;
+    private bool _blnHeaderWritten;
 
     ///<summary>
     /// The file path.
@@ -29,29 +28,29 @@ public sealed class FileLogger {
     ///<summary>
     /// Indent level
     /// </summary>
-	private int _logLevel;
+	private int _indentLevel;
 
     /// <summary>
     /// Default constructor.
     /// Initializes the parameters.
     /// </summary>
     public FileLogger() {
-        __init();
+        Initialize();
     }
 
     /// <summary>
     /// Sets the indent level.
     /// </summary>
-    /// <param name="input">The integer specifying the indent level</param>
-    public void SetIndentLevel( int input ) {
-        _logLevel = input;
+    /// <param name="level">The integer specifying the indent level</param>
+    public void SetIndentLevel( int level ) {
+        _indentLevel = level;
     }
 
     /// <summary>
     /// Returns the indent level.
     /// </summary>
     public int GetIndentLevel() {
-        return _logLevel;
+        return _indentLevel;
     }
 
     /// <summary>
@@ -73,10 +72,10 @@ public sealed class FileLogger {
     /// <summary>
     /// Intializes the parameters.
     /// </summary>
-    private void __init() {
+    private void Initialize() {
         SetIndentLevel( 0 );
         _blnIsInitialized = false;
-        _blnHeaderedSet = false;
+        _blnHeaderWritten = false;
     }
 
     /// <summary>
@@ -121,21 +120,21 @@ public sealed class FileLogger {
 
         // Set before the header is built, so that if writing the header calls back into Write,
         // that nested call skips this block and the header is written only once per opened file.
-        if( ! this._blnHeaderedSet ) {
+        if( ! this._blnHeaderWritten ) {
 
-            this._blnHeaderedSet = true;
+            this._blnHeaderWritten = true;
 
             // The header is written at indent level 0 whatever the caller had set, and the
             // caller's level is put back afterwards.
-            int logLevel = GetIndentLevel();
+            int indentLevel = GetIndentLevel();
             SetIndentLevel( 0 );
 
-            LogHeader msg = new LogHeader( StringTable.Get( 505803765 ) );
-            msg.writeMessage( StringTable.Get( 505742445 ), StringTable.Get( 505742435 ) );
-            msg.writeMessage( StringTable.Get( 505742453 ), StringTable.Get( 505742346 ) );
-            msg.writeMessage( this, 0 );
+            LogHeader header = new LogHeader( StringTable.Get( 505803765 ) );
+            header.writeMessage( StringTable.Get( 505742445 ), StringTable.Get( 505742435 ) );
+            header.writeMessage( StringTable.Get( 505742453 ), StringTable.Get( 505742346 ) );
+            header.writeMessage( this, 0 );
 
-            SetIndentLevel( logLevel );
+            SetIndentLevel( indentLevel );
         }
 
         this._textWriter.Write( text );
@@ -154,7 +153,7 @@ public sealed class FileLogger {
 
         // Resets the indent level and both flags but keeps the path, so the next Write recreates
         // the same file from empty and writes a new header.
-        __init();
+        Initialize();
         return true;
     } // End of Close()
 
